@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Linq;
 using System.Threading;
@@ -41,7 +42,7 @@ namespace DevExGrid.Tests
                 grid = Application.OpenForms.OfType<Form1>().FirstOrDefault()?.Controls.OfType<DataGridView>().Single();
             }
 
-            string[][] cells = (string[][])grid.Invoke((System.Func<string[][]>)(() => new[] { grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() }
+            string[][] cells = (string[][])grid.Invoke((Func<string[][]>)(() => new[] { grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() }
                 .Concat(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue.ToString()).ToArray())).ToArray()));
             grid.Invoke((MethodInvoker)(() => grid.FindForm().Close()));
 
